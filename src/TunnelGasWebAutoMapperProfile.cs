@@ -23,10 +23,10 @@ public class TunnelGasWebAutoMapperProfile : Profile
         #endregion    
 
         #region TunnelGasAreaNode
-        CreateMap<TunnelGasAreaNodeDto, CreateTunnelGasAreaNodeViewModel>();
+        CreateMap<TunnelGasAreaNodeDto, CreateEditTunnelGasAreaNodeViewModel>();
         // MinValue, MaxValue1 and MaxValue2 are ignored, so this map never copies them from the
         // form; they keep whatever the DTO holds after mapping.
-        CreateMap<CreateTunnelGasAreaNodeViewModel, CreateTunnelGasAreaNodeDto>()
+        CreateMap<CreateEditTunnelGasAreaNodeViewModel, CreateTunnelGasAreaNodeDto>()
             .ForMember(_ => _.MinValue, opts =>
             {
                 opts.Ignore();
@@ -45,10 +45,9 @@ public class TunnelGasWebAutoMapperProfile : Profile
                 // carries a non-null Remark.
                 opts.MapFrom(s => s.Remark ?? "");
             });
-        CreateMap<TunnelGasAreaNodeDto, EditTunnelGasAreaNodeViewModel>();
         // Mirrors the create map: the same three limits are ignored and a null remark is sent as
         // empty.
-        CreateMap<EditTunnelGasAreaNodeViewModel, UpdateTunnelGasAreaNodeDto>()
+        CreateMap<CreateEditTunnelGasAreaNodeViewModel, UpdateTunnelGasAreaNodeDto>()
             .ForMember(_ => _.MinValue, opts =>
             {
                 opts.Ignore();

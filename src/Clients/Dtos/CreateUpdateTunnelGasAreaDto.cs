@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.TunnelGas.Clients.Dtos;
+
+public class CreateUpdateTunnelGasAreaDto
+{
+    public string Name { get; set; }
+    public string Remark { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace Zalvotia.Ics.TunnelGas.Clients.Dtos;
+
+public class CreateUpdateTunnelGasNodeTypeDto
+{
+    public string Name { get; set; }
+    public string Unit { get; set; }
+    public double MinValue { get; set; }
+    public double MinValue1 { get; set; }
+    public double MinValue2 { get; set; }
+    public double MaxValue1 { get; set; }
+    public double MaxValue2 { get; set; }
+    public string Remark { get; set; }
+}

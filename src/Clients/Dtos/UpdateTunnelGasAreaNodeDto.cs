@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.TunnelGas.Clients.Dtos;
+
+public class UpdateTunnelGasAreaNodeDto : CreateTunnelGasAreaNodeDto
+{
+}

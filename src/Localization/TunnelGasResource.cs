@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.TunnelGas.Localization;
+
+public class TunnelGasResource
+{
+}
